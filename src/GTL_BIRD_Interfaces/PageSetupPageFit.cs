@@ -1,0 +1,12 @@
+namespace GTL_BIRD_Interfaces {
+	/// <summary>
+	/// NONE is 0, the default when nothing is set.
+	/// </summary>
+	public enum PageSetupPageFit {
+		NONE,
+		FITTOWIDTH,
+		WRAP,
+		ONEPAGE,
+		AUTO
+	}
+}

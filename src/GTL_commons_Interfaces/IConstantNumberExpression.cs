@@ -1,0 +1,11 @@
+namespace GTL_commons_Interfaces
+{
+    /// <summary>
+    /// Constant expression holding a Float64 value.
+    /// </summary>
+    public interface IConstantNumberExpression : IExpression
+    {
+        double getNumber();
+        void setNumber(double number);
+    }
+}

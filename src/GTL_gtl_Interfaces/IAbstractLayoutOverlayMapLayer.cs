@@ -1,0 +1,14 @@
+using GTL_commons_Interfaces;
+using GTL_managed_external_Windows_Interfaces;
+
+namespace GTL_gtl_Interfaces
+{
+	/// <summary>
+	/// Map layer in an overlay layout that hands back its overlay and renderer model.
+	/// </summary>
+	public interface IAbstractLayoutOverlayMapLayer : IGTLModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+			IOverlay getOverlay();
+			IRendererModel getRendererModel();
+	}
+}

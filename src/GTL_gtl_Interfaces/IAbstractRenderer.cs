@@ -1,0 +1,13 @@
+using GTL_commons_Interfaces;
+using GTL_managed_external_Windows_Interfaces;
+
+namespace GTL_gtl_Interfaces
+{
+	/// <summary>
+	/// Base of every renderer; cleanup releases what the renderer holds.
+	/// </summary>
+	public interface IAbstractRenderer
+	{
+		void cleanup();
+	}
+}

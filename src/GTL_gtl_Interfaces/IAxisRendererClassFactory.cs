@@ -1,0 +1,13 @@
+using GTL_commons_Interfaces;
+using GTL_managed_external_Windows_Interfaces;
+
+namespace GTL_gtl_Interfaces
+{
+	/// <summary>
+	/// Factory that builds axis renderers; cleanup releases what it holds.
+	/// </summary>
+	public interface IAxisRendererClassFactory
+	{
+		void cleanup();
+	}
+}

@@ -1,0 +1,15 @@
+using GTL_commons_Interfaces;
+using GTL_managed_external_Windows_Interfaces;
+
+namespace GTL_gtl_Interfaces
+{
+	/// <summary>
+	/// Layout cell made of an optional header and its content.
+	/// </summary>
+	public interface ICell : IRendererModel, IGTLModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+		IAbstractRenderer createRenderer();
+		ICellHeader header { get; set; }
+		IGTLContent content { get; set; }
+	}
+}

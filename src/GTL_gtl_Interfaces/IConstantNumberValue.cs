@@ -1,0 +1,13 @@
+using GTL_commons_Interfaces;
+using GTL_managed_external_Windows_Interfaces;
+
+namespace GTL_gtl_Interfaces
+{
+	/// <summary>
+	/// Constant number value.
+	/// </summary>
+	public interface IConstantNumberValue : IConstantValue, IGTLModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+		double value { get; set; }
+	}
+}

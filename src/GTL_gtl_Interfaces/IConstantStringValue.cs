@@ -1,0 +1,14 @@
+using GTL_commons_Interfaces;
+using GTL_managed_external_Windows_Interfaces;
+
+namespace GTL_gtl_Interfaces
+{
+	/// <summary>
+	/// Constant string value; create builds a new one holding value.
+	/// </summary>
+	public interface IConstantStringValue : IConstantValue, IGTLModel, IBaseModel, IPropertyOwner, IEventDispatcher
+	{
+		string value { get; set; }
+		IConstantStringValue create(string value);
+	}
+}

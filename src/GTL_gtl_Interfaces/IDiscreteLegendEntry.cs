@@ -1,0 +1,13 @@
+using GTL_commons_Interfaces;
+using GTL_paths_Paths;
+
+namespace GTL_gtl_Interfaces
+{
+    /// <summary>
+    /// A legend entry exposes only cleanup here, so its owner can release it.
+    /// </summary>
+    public interface IDiscreteLegendEntry
+    {
+        void cleanup();
+    }
+}

@@ -1,0 +1,15 @@
+using GTL_commons_Interfaces;
+using GTL_paths_Paths;
+
+namespace GTL_gtl_Interfaces
+{
+    /// <summary>
+    /// A single line of entry text with its own alignment and text attributes.
+    /// </summary>
+    public interface IEntryTextItem : IRendererModel, IGTLModel, IBaseModel, IPropertyOwner, IEventDispatcher
+    {
+        string text { get; set; }
+        HorizontalAlignment hAlign { get; set; }
+        ITextAttributes textAttributes { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using GTL_commons_Interfaces;
+using GTL_paths_Paths;
+
+namespace GTL_gtl_Interfaces
+{
+    // This class contains the state variables of a Graph that are not contained in a savable interface.
+    public interface IGTLGraphState : IGTLModel, IBaseModel, IPropertyOwner, IEventDispatcher
+    {            
+            // Initial Axis options viewport settings for each ILayoutAxisViewportState
+            List<ILayoutViewportState> layoutViewports { get; set;}
+    }
+
+}

@@ -1,0 +1,17 @@
+namespace LansaZa
+{
+    /// <summary>
+    /// Per-outcome counters for a batch operation; each item is expected to be counted in one
+    /// bucket.
+    /// </summary>
+    public interface IBatchUpdateStatus : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    {
+        int invalidCount {get; set;}
+        
+        int pendingCount {get; set;}
+        
+        int successfulCount {get; set;}
+        
+        int unsuccessfulCount {get; set;}
+    }
+}

@@ -1,0 +1,14 @@
+namespace LansaZa
+{
+    /// <summary>
+    /// Identifies an object inside a report by type, name and display label.
+    /// </summary>
+    public interface IDuid : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    {
+        string type { get; set; }
+
+        string name { get; set; }
+
+        string label { get; set; }
+    }
+}

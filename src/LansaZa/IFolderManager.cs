@@ -1,0 +1,10 @@
+namespace LansaZa
+{
+    /// <summary>
+    /// Folder listing only; the richer operations live in the dedicated managers.
+    /// </summary>
+    public interface IFolderManager : ISubserviceManager, DRABEVO_commons_Interfaces.IEventDispatcher
+    {
+        IVoucher getFolderContent(IFolder folder);
+    }
+}

@@ -1,0 +1,18 @@
+namespace LansaZa
+{
+    /// <summary>
+    /// Descriptive data of a folder; type tells which kind of folder it is.
+    /// </summary>
+    public interface IFolderMetadata : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    {
+        string description {get; set;}
+
+        string displayName {get; set;}
+
+        string shortName {get; set;}
+
+        string resourceId {get; set;}
+
+        FolderType type {get; set;}
+    }
+}

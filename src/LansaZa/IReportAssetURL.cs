@@ -1,0 +1,22 @@
+using System;
+
+namespace LansaZa
+{
+    /// <summary>
+    /// Where an asset comes from; contentKey changes when its content changes.
+    /// </summary>
+    public interface IReportAssetURL : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    {
+        String name { get; set;}
+
+        ReportAssetURLType type { get; set;}
+
+        String contentKey { get; set;}
+
+        String serverFile { get; set;}
+
+        String usageVersion { get; set;}
+
+        String urlString { get; set;}
+    }
+}

@@ -1,0 +1,10 @@
+namespace LansaZa
+{
+    /// <summary>
+    /// Tracks one report's status; getCurrentValue returns the latest value read.
+    /// </summary>
+    public interface IReportStatusTracker : IAbstractTracker, DRABEVO_commons_Interfaces.IEventDispatcher
+    {
+        ReportStatus getCurrentValue();
+    }
+}

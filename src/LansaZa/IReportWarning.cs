@@ -1,0 +1,15 @@
+using System;
+
+namespace LansaZa
+{
+    /// <summary>
+    /// Per-location warning carrying the server return code.
+    /// </summary>
+    public interface IReportWarning : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    {
+        String location {get; set;}
+        int returnCode {get; set;}
+        String reason {get; set;}
+        String message {get; set;}
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace LansaZa
+{
+    /// <summary>
+    /// One sort key: a property name and a direction.
+    /// </summary>
+    public interface ISortDescriptor : DRABEVO_commons_Interfaces.IEventDispatcher
+    {
+        String getProperty();
+        
+        bool getAscending();
+    }
+}
