@@ -1,5 +1,4 @@
 using GTL_commons_Interfaces;
-using GTL_managed_external_Windows_Interfaces;
 
 
 namespace GTL_gtl_Interfaces

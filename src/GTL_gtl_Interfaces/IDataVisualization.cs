@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GTL_commons_Interfaces;
-using GTL_managed_external_Windows_Interfaces;
 
 namespace GTL_gtl_Interfaces
 {

@@ -1,5 +1,4 @@
 using GTL_commons_Interfaces;
-using GTL_paths_Paths;
 
 namespace GTL_gtl_Interfaces
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GTL_commons_Interfaces;
-using GTL_paths_Paths;
 
 namespace GTL_gtl_Interfaces
 {

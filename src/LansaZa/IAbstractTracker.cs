@@ -4,7 +4,7 @@ namespace LansaZa
     /// A tracker is started and stopped explicitly, and it dispatches events, so listeners attach
     /// through the inherited dispatcher.
     /// </summary>
-    public interface IAbstractTracker : DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IAbstractTracker : GTL_commons_Interfaces.IEventDispatcher
     {
         void startTracking();
         

@@ -4,7 +4,7 @@ namespace LansaZa
     /// An alert a report exposes; it carries a version through IMediaType alongside its
     /// transport-model contracts.
     /// </summary>
-    public interface IAlertableElement : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IAlertableElement : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string alertName {get; set;}
         

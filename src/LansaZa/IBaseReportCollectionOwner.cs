@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Holds base reports, unlike IReportCollectionOwner, which holds full IReport items.
     /// </summary>
-    public interface IBaseReportCollectionOwner : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IBaseReportCollectionOwner : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         List<IBaseReport> reports { get; set;}
     }

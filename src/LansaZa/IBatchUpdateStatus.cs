@@ -4,7 +4,7 @@ namespace LansaZa
     /// Per-outcome counters for a batch operation; each item is expected to be counted in one
     /// bucket.
     /// </summary>
-    public interface IBatchUpdateStatus : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IBatchUpdateStatus : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         int invalidCount {get; set;}
         

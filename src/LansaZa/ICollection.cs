@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// An ordered, sortable, filterable list of transport models with its own nickname.
     /// </summary>
-    public interface ICollection : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ICollection : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         String getNickname();
         

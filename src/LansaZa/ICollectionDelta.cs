@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// The change between two collection states, split into added and removed items.
     /// </summary>
-    public interface ICollectionDelta : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ICollectionDelta : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         ICollection addition { get; set; }
 

@@ -6,7 +6,7 @@ namespace LansaZa
     /// Event carrying both the collection that changed and how it changed, so handlers need not
     /// diff it themselves.
     /// </summary>
-    public interface ICollectionDeltaEvent : DRABEVO_commons_Interfaces.IPortableEvent
+    public interface ICollectionDeltaEvent : GTL_commons_Interfaces.IPortableEvent
     {
         ICollection getSourceCollection();
         

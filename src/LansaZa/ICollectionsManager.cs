@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Results come back as vouchers, not data, so callers wait on the voucher for the outcome.
     /// </summary>
-    public interface ICollectionsManager : ISubserviceManager, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ICollectionsManager : ISubserviceManager, GTL_commons_Interfaces.IEventDispatcher
     {
         IVoucher getCollections();
         	

@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// A single comment; parentId links a reply to the comment it answers.
     /// </summary>
-    public interface IComment : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IComment : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string xmlElementName {get; set;}
     

@@ -3,7 +3,7 @@ namespace LansaZa
     /// <summary>
     /// A file attached to a comment; data holds the local copy of its content.
     /// </summary>
-    public interface ICommentAttachment : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ICommentAttachment : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string xmlElementName {get; set;}
  		

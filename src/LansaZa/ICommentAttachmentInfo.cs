@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Lightweight attachment description used to request or check the download.
     /// </summary>
-    public interface ICommentAttachmentInfo : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ICommentAttachmentInfo : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         int attachmentId { get; set; }
         

@@ -6,7 +6,7 @@ namespace LansaZa
     /// Comments can apply at report level or object level; check the supports methods before
     /// calling the duid overloads.
     /// </summary>
-    public interface ICommentManager : ISubserviceManager, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ICommentManager : ISubserviceManager, GTL_commons_Interfaces.IEventDispatcher
     {
         bool supportsObjectLevelComments();
 	

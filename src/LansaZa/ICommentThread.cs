@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// A thread groups comments for one duid under a single subject.
     /// </summary>
-    public interface ICommentThread : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ICommentThread : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         List<IComment> comments { get; set;}
     

@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// Root of a report's comments: every thread plus whether the user has admin rights over them.
     /// </summary>
-    public interface ICommentTree : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ICommentTree : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string xmlElementName {get; set;}
     

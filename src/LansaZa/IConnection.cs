@@ -1,4 +1,4 @@
-using DRABEVO_commons_Interfaces;
+using GTL_commons_Interfaces;
 using System;
 
 namespace LansaZa
@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// One user's sign-in to one server; several connections may share a server.
     /// </summary>
-    public interface IConnection : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IConnection : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string uuid { get; set;}
 

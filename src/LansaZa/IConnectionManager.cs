@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// Manages sign-in and session state for one connection.
     /// </summary>
-    public interface IConnectionManager : ISubserviceManager, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IConnectionManager : ISubserviceManager, GTL_commons_Interfaces.IEventDispatcher
     {
         LogonStatus getLogonStatus();
         bool isVersionSupported(IServerConfig serverConfig);

@@ -7,7 +7,7 @@ namespace LansaZa
     /// Top-level store for every connection and subscribed report; managers are fetched through it
     /// per connection.
     /// </summary>
-    public interface IDepot : DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IDepot : GTL_commons_Interfaces.IEventDispatcher
     {
         void updateTimers();
 

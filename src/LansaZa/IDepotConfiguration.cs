@@ -1,4 +1,4 @@
-using DRABEVO_commons_Interfaces;
+using GTL_commons_Interfaces;
 using System;
 
 namespace LansaZa
@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// Settings fixed when the depot is set up; IDepotData keeps the last used copy.
     /// </summary>
-    public interface IDepotConfiguration : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IDepotConfiguration : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string getDefaultPasswordGroup();
 

@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// What the depot persists: last configuration, connections, collections and reports.
     /// </summary>
-    public interface IDepotData : IReportCollectionOwner, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IDepotData : IReportCollectionOwner, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         IDepotConfiguration lastUsedConfiguration { get; set; }
 

@@ -3,7 +3,7 @@ namespace LansaZa
     /// <summary>
     /// Describes the client device and app sent to the server.
     /// </summary>
-    public interface IDeviceInfo : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IDeviceInfo : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string deviceType { get; set;}
 

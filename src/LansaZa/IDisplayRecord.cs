@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Local viewing state of a subscribed report, kept apart from server metadata.
     /// </summary>
-    public interface IDisplayRecord : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IDisplayRecord : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         bool isDisplayed { get; set; }
 

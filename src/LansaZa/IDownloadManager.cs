@@ -3,7 +3,7 @@ namespace LansaZa
     /// <summary>
     /// Controls asset downloads per report or for all reports at once.
     /// </summary>
-    public interface IDownloadManager : DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IDownloadManager : GTL_commons_Interfaces.IEventDispatcher
     {
         ITransportWarning start(IReport report);
         ITransportWarning pause(IReport report);

@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Download progress of one report's assets.
     /// </summary>
-    public interface IDownloadStatus : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IDownloadStatus : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         List<IReportAsset> assets { get; set;}
 

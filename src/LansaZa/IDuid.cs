@@ -3,7 +3,7 @@ namespace LansaZa
     /// <summary>
     /// Identifies an object inside a report by type, name and display label.
     /// </summary>
-    public interface IDuid : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IDuid : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string type { get; set; }
 

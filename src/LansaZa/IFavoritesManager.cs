@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// Favorites are organised in groups, which are folders under a root folder.
     /// </summary>
-    public interface IFavoritesManager : ISubserviceManager, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IFavoritesManager : ISubserviceManager, GTL_commons_Interfaces.IEventDispatcher
     {
         IVoucher getFavorites(IFolder folder);
         	

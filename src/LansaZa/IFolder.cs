@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// Folders form a tree through folders and parent; depth should agree with the parent chain.
     /// </summary>
-    public interface IFolder : IReportCollectionOwner, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IFolder : IReportCollectionOwner, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         IFolderMetadata meta { get; set; }
             

@@ -3,7 +3,7 @@ namespace LansaZa
     /// <summary>
     /// Descriptive data of a folder; type tells which kind of folder it is.
     /// </summary>
-    public interface IFolderMetadata : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IFolderMetadata : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string description {get; set;}
 

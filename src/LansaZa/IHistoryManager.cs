@@ -3,7 +3,7 @@ namespace LansaZa
     /// <summary>
     /// The user's viewing history, exposed as a folder under its own root.
     /// </summary>
-    public interface IHistoryManager : ISubserviceManager, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IHistoryManager : ISubserviceManager, GTL_commons_Interfaces.IEventDispatcher
     {
         IVoucher getHistory();
         	

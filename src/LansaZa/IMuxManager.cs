@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Favorite changes without a folder argument, unlike IFavoritesManager.
     /// </summary>
-    public interface IMuxManager : DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IMuxManager : GTL_commons_Interfaces.IEventDispatcher
     {
         IVoucher addFavorites(List<IBaseReport> baseReports);
         

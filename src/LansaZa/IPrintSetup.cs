@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Options for a print request passed to IReportManager.printReport.
     /// </summary>
-    public interface IPrintSetup : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IPrintSetup : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         String locale { get; set;}
 

@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// A subscribed report, adding download, display and alert state to the base report.
     /// </summary>
-    public interface IReport : IBaseReport, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IReport : IBaseReport, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         bool isFavorite { get; set; }
 

@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// One downloadable part of a report and its retry state.
     /// </summary>
-    public interface IReportAsset : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IReportAsset : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         IReportAssetURL url { get; set;}
 

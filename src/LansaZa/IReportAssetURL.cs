@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Where an asset comes from; contentKey changes when its content changes.
     /// </summary>
-    public interface IReportAssetURL : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IReportAssetURL : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         String name { get; set;}
 

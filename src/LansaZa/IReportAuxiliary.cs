@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// Extra per-report data; serializeToFile marks whether it is written to disk.
     /// </summary>
-    public interface IReportAuxiliary : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IReportAuxiliary : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         int sectionCount { get; set; }
 

@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Holds full reports, unlike IBaseReportCollectionOwner.
     /// </summary>
-    public interface IReportCollectionOwner : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IReportCollectionOwner : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         List<IReport> reports {get; set;}
     }

@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// Per-connection report operations; results arrive through vouchers.
     /// </summary>
-    public interface IReportManager : ISubserviceManager, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IReportManager : ISubserviceManager, GTL_commons_Interfaces.IEventDispatcher
     {
         /// <summary>
         /// Comments are managed per report, so each report gets its own manager.
@@ -77,6 +77,6 @@ namespace LansaZa
 	    /// <summary>
 	    /// Handles a data query event coming from an opened report.
 	    /// </summary>
-	    void handleDataQuery(DRABEVO_commons_Interfaces.IPortableEvent query, IReport report);
+	    void handleDataQuery(GTL_commons_Interfaces.IPortableEvent query, IReport report);
     }
 }

@@ -7,7 +7,7 @@ namespace LansaZa
     /// Lists a report's assets for one data level; totalSize is an int, so sizes are capped at
     /// int.MaxValue.
     /// </summary>
-    public interface IReportManifest : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IReportManifest : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         string xmlElementName {get; set;}
         String cacheKey {get; set;}

@@ -1,4 +1,4 @@
-using DRABEVO_commons_Interfaces;
+using GTL_commons_Interfaces;
 using System;
 using System.Collections.Generic;
 
@@ -7,7 +7,7 @@ namespace LansaZa
     /// <summary>
     /// Server-side description of a report; lastModified is kept both as a string and as a Double.
     /// </summary>
-    public interface IReportMetadata : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IReportMetadata : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         List<IReportManifest> cachedReports {get; set;}
         string created {get; set;}

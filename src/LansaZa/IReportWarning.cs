@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Per-location warning carrying the server return code.
     /// </summary>
-    public interface IReportWarning : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IReportWarning : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         String location {get; set;}
         int returnCode {get; set;}

@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// Result status of a request: return code plus reason and message.
     /// </summary>
-    public interface IResponseStatus : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IResponseStatus : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         String message { get; set;}
 

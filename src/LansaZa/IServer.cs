@@ -1,4 +1,4 @@
-using DRABEVO_commons_Interfaces;
+using GTL_commons_Interfaces;
 using System;
 
 namespace LansaZa
@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// One server endpoint; getBaseURL builds from scheme, host and port.
     /// </summary>
-    public interface IServer : ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IServer : ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         int versionId { get; set; }
 

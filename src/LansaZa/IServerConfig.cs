@@ -6,7 +6,7 @@ namespace LansaZa
     /// <summary>
     /// Settings the server publishes to clients.
     /// </summary>
-    public interface IServerConfig : IMediaType, ITransportModel, DRABEVO_commons_Interfaces.IBaseModel, DRABEVO_commons_Interfaces.IPropertyOwner, DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface IServerConfig : IMediaType, ITransportModel, GTL_commons_Interfaces.IBaseModel, GTL_commons_Interfaces.IPropertyOwner, GTL_commons_Interfaces.IEventDispatcher
     {
         String bannerMessage { get; set;}
 

@@ -5,7 +5,7 @@ namespace LansaZa
     /// <summary>
     /// One sort key: a property name and a direction.
     /// </summary>
-    public interface ISortDescriptor : DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ISortDescriptor : GTL_commons_Interfaces.IEventDispatcher
     {
         String getProperty();
         

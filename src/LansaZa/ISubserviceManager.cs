@@ -1,4 +1,4 @@
-using DRABEVO_commons_Interfaces;
+using GTL_commons_Interfaces;
 using System.Linq;
 
 namespace LansaZa
@@ -13,7 +13,7 @@ namespace LansaZa
      * on the controller if a cancellation request prevents the request from finishing prior to the controller doing it's
      * work. This is particularly important when storing state into objects that will remain in scope over a function call.
      */
-    public interface ISubserviceManager : DRABEVO_commons_Interfaces.IEventDispatcher
+    public interface ISubserviceManager : GTL_commons_Interfaces.IEventDispatcher
     {
         /**
          * Returns the connection of the subservice instance.

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using DRABEVO_commons_Interfaces;
+using GTL_commons_Interfaces;
 
 namespace LansaZa
 {

@@ -1,0 +1,9 @@
+namespace GTL_commons_Interfaces
+{
+    /// <summary>
+    /// Base of every model object.
+    /// </summary>
+    public interface IBaseModel
+    {
+    }
+}

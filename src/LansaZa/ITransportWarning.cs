@@ -1,0 +1,9 @@
+namespace LansaZa
+{
+    /// <summary>
+    /// A warning given back by a transport request.
+    /// </summary>
+    public interface ITransportWarning
+    {
+    }
+}
