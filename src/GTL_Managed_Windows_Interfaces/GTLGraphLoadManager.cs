@@ -185,9 +185,18 @@ namespace GTL_Managed_Windows_Interfaces
                     if (s_instance == null)
                     {
                         s_instance = new GTLGraphLoadManager();
-                        // Initialize runs inside the lock, so a throw leaves s_instance set but
-                        // only partly initialized, and later reads return it as is.
-                        s_instance.Initialize();
+                        // Initialize runs inside the lock, and s_instance is set while it runs
+                        // because the load reads Instance again; a throw clears it, so the next
+                        // read tries the load again.
+                        try
+                        {
+                            s_instance.Initialize();
+                        }
+                        catch (Exception)
+                        {
+                            s_instance = null;
+                            throw;
+                        }
                         AppDomain.CurrentDomain.ProcessExit += new EventHandler(CurrentDomain_ProcessExit);
                     }
 

@@ -70,6 +70,45 @@ namespace GTL_Managed_Windows_Interfaces.Tests
             }
         }
 
+        [Fact]
+        public void FailedLoadIsTriedAgain()
+        {
+            string baseDirectory = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(baseDirectory);
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory))
+            {
+                File.Copy(file, Path.Combine(baseDirectory, Path.GetFileName(file)));
+            }
+            AppDomain domain = AppDomain.CreateDomain("no engine", null, new AppDomainSetup { ApplicationBase = baseDirectory });
+            try
+            {
+                domain.DoCallBack(LoadTwiceWithoutEngine);
+                Assert.Equal(2, (int)domain.GetData("failures"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                Directory.Delete(baseDirectory, true);
+            }
+        }
+
+        private static void LoadTwiceWithoutEngine()
+        {
+            int failures = 0;
+            for (int i = 0; i < 2; i++)
+            {
+                try
+                {
+                    Assert.NotNull(GTLGraphLoadManager.Instance);
+                }
+                catch (Exception)
+                {
+                    failures++;
+                }
+            }
+            AppDomain.CurrentDomain.SetData("failures", failures);
+        }
+
         private static void StartFromTwoThreads()
         {
             Barrier barrier = new Barrier(2);
