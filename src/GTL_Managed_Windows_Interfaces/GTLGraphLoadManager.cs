@@ -105,19 +105,19 @@ namespace GTL_Managed_Windows_Interfaces
 
                     // As a fallback, the flat layout with the library directly in the base
                     // directory is tried.
-                    string graphAssemblyPath2 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, GraphAssemblyName);
-                    _gtlManagedWindowsHandle = NativeMethods.LoadLibraryEx(graphAssemblyPath2, IntPtr.Zero, NativeMethods.LoadLibraryFlags.LOAD_WITH_ALTERED_SEARCH_PATH);
+                    string baseDirectoryAssemblyPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, GraphAssemblyName);
+                    _gtlManagedWindowsHandle = NativeMethods.LoadLibraryEx(baseDirectoryAssemblyPath, IntPtr.Zero, NativeMethods.LoadLibraryFlags.LOAD_WITH_ALTERED_SEARCH_PATH);
                     if (_gtlManagedWindowsHandle != System.IntPtr.Zero)
                     {
                         // The path that actually loaded is recorded so that LoadGraphAssembly
                         // opens the same file as a managed assembly.
-                        _graphAssemblyPath = graphAssemblyPath2;
+                        _graphAssemblyPath = baseDirectoryAssemblyPath;
                     }
                     else
                     {
                         hr = Marshal.GetHRForLastWin32Error();
                         exceptionToRethrow = Marshal.GetExceptionForHR(hr);
-                        s_logger.Error("LoadUnmanagedDependencies():  LoadLibrary failed on \"" + graphAssemblyPath2 + "\"; returned error code 0x" + hr.ToString("x"), null);
+                        s_logger.Error("LoadUnmanagedDependencies():  LoadLibrary failed on \"" + baseDirectoryAssemblyPath + "\"; returned error code 0x" + hr.ToString("x"), null);
 
                         // WARNING: the below will not handle binaries that are non-standard with respect to bit-depth.
                         if (!Directory.Exists(PlatformAssemblyPath) && Directory.Exists(OtherPlatformAssemblyPath))
