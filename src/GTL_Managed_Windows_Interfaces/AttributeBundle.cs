@@ -18,9 +18,7 @@ namespace GTL_Managed_Windows_Interfaces
             // The wrapper type is looked up by name at run time, so a rename on the engine side is
             // not caught at compile time; the "as" cast yields null if the object does not
             // implement IAttributeBundle.
-            IAttributeBundle rtn = ManagedObjectFactory.Create("GTL_commons_Interfaces.AttributeBundleWrapper") as IAttributeBundle;
-
-            return rtn;
+            return ManagedObjectFactory.Create("GTL_commons_Interfaces.AttributeBundleWrapper") as IAttributeBundle;
         }
     }
 
@@ -39,10 +37,8 @@ namespace GTL_Managed_Windows_Interfaces
         {
             // The explicit parameter-type array selects the wrapper constructor that takes an
             // IAttributeBundle, which is why a null bundle still resolves to that overload.
-            IAttributeBundleTarget rtn = ManagedObjectFactory.Create("GTL_commons_Interfaces.AttributeBundleTargetWrapper", 
+            return ManagedObjectFactory.Create("GTL_commons_Interfaces.AttributeBundleTargetWrapper", 
                 new Type[] { typeof(IAttributeBundle) }, new object[] { attributeBundle }) as IAttributeBundleTarget;
-
-            return rtn;
         }
 
         /// <summary>
@@ -53,10 +49,8 @@ namespace GTL_Managed_Windows_Interfaces
         {
             // The parameterless overload builds a fresh bundle first, so each target made here
             // owns its own bundle rather than sharing one.
-            IAttributeBundleTarget rtn = ManagedObjectFactory.Create("GTL_commons_Interfaces.AttributeBundleTargetWrapper", 
+            return ManagedObjectFactory.Create("GTL_commons_Interfaces.AttributeBundleTargetWrapper", 
                  new Type[] { typeof(IAttributeBundle) }, new object[] { AttributeBundleFactory.Create() }) as IAttributeBundleTarget;
-
-            return rtn;
         }
     }
 }

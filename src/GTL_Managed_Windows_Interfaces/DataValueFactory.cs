@@ -17,9 +17,7 @@ namespace GTL_Managed_Windows_Interfaces
         {
             // The boxed double must match the double constructor exactly; passing a float or int
             // value would need a different type array.
-            IDataValue rtn = ManagedObjectFactory.Create("GTL_commons_Interfaces.DataValueWrapper", new Type[] { typeof(double) }, new object[] { value }) as IDataValue;
-
-            return rtn;
+            return ManagedObjectFactory.Create("GTL_commons_Interfaces.DataValueWrapper", new Type[] { typeof(double) }, new object[] { value }) as IDataValue;
         }
     }
 }

@@ -18,10 +18,8 @@ namespace GTL_Managed_Windows_Interfaces
         {
             // The size and unit are boxed in the same order as the type array, which is what
             // selects the matching wrapper constructor.
-            IDimension rtnInterface = ManagedObjectFactory.Create("GTL_commons_Interfaces.DimensionWrapper",
+            return ManagedObjectFactory.Create("GTL_commons_Interfaces.DimensionWrapper",
                 new Type[] {typeof(float), typeof(DimensionUnit)}, new object[] { size, unit } ) as IDimension;
-
-            return rtnInterface;
         }
     }
 }

@@ -20,10 +20,8 @@ namespace GTL_Managed_Windows_Interfaces
             if ( formatterFactoryType != null )
             {
                 // An empty type array restricts the lookup to the parameterless static overload.
-                Type[] types = Type.EmptyTypes;
-
                 MethodInfo mi = formatterFactoryType.GetMethod("static_getSharedInstance", 
-                    BindingFlags.Static|BindingFlags.Public, Type.DefaultBinder, types, null);
+                    BindingFlags.Static|BindingFlags.Public, Type.DefaultBinder, Type.EmptyTypes, null);
                 
                 if ( mi != null )
                 {
