@@ -45,7 +45,7 @@ namespace GTL_commons_Interfaces
          * setAttributesOnAttributeBundle is used to feed the style element with widget to publish style
          * overrides to VEControllers and VisualElements
          */
-         void setAttributesOnAttributeBundle( IAttributeBundle name );
+         void setAttributesOnAttributeBundle( IAttributeBundle attributeBundle );
 
          bool hasOverrideForAttributeName( AttributeNames name );
 

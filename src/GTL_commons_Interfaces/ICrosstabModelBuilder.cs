@@ -37,7 +37,7 @@ namespace GTL_commons_Interfaces
         void updateStyle(IStyle style);
         List<String>/*CommonTypes.BaseArraySet*/ getMeasureNames();
 
-        void setDataTreeSortContext(IDataTreeSortContext name);
+        void setDataTreeSortContext(IDataTreeSortContext sortContext);
         IDataTreeSortContext getDataTreeSortContext();
 
         Boolean showRowTotal { get; set; }

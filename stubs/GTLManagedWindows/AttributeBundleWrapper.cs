@@ -63,26 +63,26 @@ namespace GTL_commons_Interfaces
             return _overrides.Count;
         }
 
-        public void setAttributesOnAttributeBundle(IAttributeBundle name)
+        public void setAttributesOnAttributeBundle(IAttributeBundle attributeBundle)
         {
             foreach (KeyValuePair<AttributeNames, object> entry in _overrides)
             {
                 switch (getAttributeTypeForAttributeName(entry.Key))
                 {
                     case AttributeType.UINT:
-                        name.setUnsignedAttribute(entry.Key, (int)(uint)entry.Value);
+                        attributeBundle.setUnsignedAttribute(entry.Key, (int)(uint)entry.Value);
                         break;
                     case AttributeType.BOOLEAN:
-                        name.setBoolAttribute(entry.Key, (bool)entry.Value);
+                        attributeBundle.setBoolAttribute(entry.Key, (bool)entry.Value);
                         break;
                     case AttributeType.FLOAT:
-                        name.setFloatAttribute(entry.Key, (float)entry.Value);
+                        attributeBundle.setFloatAttribute(entry.Key, (float)entry.Value);
                         break;
                     case AttributeType.DIMENSION:
-                        name.setDimensionAttribute(entry.Key, (IDimension)entry.Value);
+                        attributeBundle.setDimensionAttribute(entry.Key, (IDimension)entry.Value);
                         break;
                     default:
-                        name.setStringAttribute(entry.Key, (string)entry.Value);
+                        attributeBundle.setStringAttribute(entry.Key, (string)entry.Value);
                         break;
                 }
             }
