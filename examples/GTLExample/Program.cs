@@ -9,8 +9,8 @@ using LansaZa;
 namespace GTLExample
 {
     /// <summary>
-    /// Goes once through the library's jobs as a host application does, and prints what each
-    /// gives back.
+    /// Goes once through what a host application does with the library, and prints what each
+    /// call gives back.
     /// </summary>
     class Program
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace GTL_Managed_Windows_Interfaces.Tests
 {
     /// <summary>
-    /// The rules and error paths that the jobs rest on.
+    /// The rules and error paths that the host's calls rest on.
     /// </summary>
     public class BridgeRuleTests
     {

@@ -10,9 +10,10 @@ using Xunit;
 namespace GTL_Managed_Windows_Interfaces.Tests
 {
     /// <summary>
-    /// One test a job, through the library's public calls against the engine stand-in.
+    /// One test for each thing a host does with the library, through its public calls against
+    /// the engine stand-in.
     /// </summary>
-    public class JobTests
+    public class HostCallTests
     {
         [Fact]
         public void PlatformStartsAndShutsDown()
