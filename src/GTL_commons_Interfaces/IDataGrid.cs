@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using System.Collections.Generic;
-
 namespace GTL_commons_Interfaces
 {
     /// <summary>
